@@ -580,7 +580,7 @@ namespace WordTextReplacer.Languages {
         }
         
         /// <summary>
-        ///   Sucht eine lokalisierte Zeichenfolge, die Die Vollversion ist gültig. ähnelt.
+        ///   Sucht eine lokalisierte Zeichenfolge, die Registrierung fehlgeschlagen ähnelt.
         /// </summary>
         internal static string RegistrierungFehlgeschlagen {
             get {
