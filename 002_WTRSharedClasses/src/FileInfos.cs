@@ -38,12 +38,16 @@ namespace WTRShared.Classes {
                 try {
                     AddFiles(filter.AllowedFileTypes
                         .SelectMany(pattern => Directory.GetFiles(folder, pattern, searchOption))
-                        .Where(f => !filter.LimitPeriod || (File.GetLastWriteTime(f) >= filter.StartDate && File.GetLastWriteTime(f) <= filter.EndDate))
+                        .Where(f => !filter.LimitPeriod || IsWithin(File.GetLastWriteTime(f), filter.StartDate, filter.EndDate))
                         .ToArray());
                 } catch (Exception ex) {
                     ErrorLog.Instance.Add(new ErrorLogItem(ex));
                 }
             }
+        }
+
+        private static bool IsWithin(DateTime date, DateTime start, DateTime end) {
+            return date >= start && date <= end;
         }
 
         public void AddFoldersWithSubFolders(string[] folders) {
