@@ -45,8 +45,9 @@ namespace WordTextReplacer.UserControls
             {
                 toolTipIndex = clbSections.IndexFromPoint(clbSections.PointToClient(Control.MousePosition));
                 // IndexFromPoint gives -1 off any item, which fails this test; only items from the
-                // eighth on get their text as tooltip.
+                // eighth on get their text as tooltip, any other place clears it.
                 if (toolTipIndex > 6) ttMain.SetToolTip(clbSections, clbSections.Items[toolTipIndex].ToString());
+                else ttMain.SetToolTip(clbSections, null);
             }
         }
 
