@@ -26,7 +26,7 @@ namespace WordTextReplacer
 
             // The culture is captured before the saved one is applied, so App later holds the
             // system culture, not the user's choice.
-            var oc = Thread.CurrentThread.CurrentCulture;
+            var originalCulture = Thread.CurrentThread.CurrentCulture;
             //Zuerst die Culture aus der Einstellungsdatei lesen, um die richtige Sprache beim Erzeugen der Formulare zu verwenden ...
             ProgramOptions.Load();
             // Culture is set before any form or message is created, so even the already-running
@@ -52,7 +52,7 @@ namespace WordTextReplacer
             Thread.CurrentThread.CurrentUICulture = ProgramOptions.GetCulture();
             Thread.CurrentThread.CurrentCulture = ProgramOptions.GetCulture();
 
-            App.Instance.OriginalCulture = oc;
+            App.Instance.OriginalCulture = originalCulture;
 
             UserSettings.Load();
             App.Instance.CheckLConditions();
